@@ -9,9 +9,9 @@ namespace DeviceManagerDB
     [Table("m_device_settings")]
     public class DeviceSetting
     {
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_DEVICE { get; set; }
         /// <summary>
         /// Key is capped at 45 characters and must be present.
@@ -23,7 +23,7 @@ namespace DeviceManagerDB
         /// <summary>
         /// Navigation to the owning device through ID_DEVICE.
         /// </summary>
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public virtual Device Device { get; set; }
 
     }

@@ -13,7 +13,7 @@ namespace DeviceManagerDB
         /// <summary>
         /// Unlike most tables here, the id is a uint in C#.
         /// </summary>
-        [Column("ID", TypeName = "uint")]
+        [Column("ID", TypeName = "int unsigned")]
         public uint Id { get; set; }
         [StringLength(32), Column("KEY1")]
         public string Key1 { get; set; }

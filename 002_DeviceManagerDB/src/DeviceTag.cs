@@ -13,7 +13,7 @@ namespace DeviceManagerDB
         /// <summary>
         /// Unique auto-incremental id for the tag
         /// </summary>
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
         /// <summary>
         /// What should be tag name when requested by the api or query params
@@ -32,7 +32,7 @@ namespace DeviceManagerDB
         /// <summary>
         /// Instance that this tag belongs to
         /// </summary>
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_INSTANCE { get; set; }
 
         /// <summary>

@@ -13,17 +13,17 @@ namespace DeviceManagerDB
         /// <summary>
         /// Auto id of the action row.
         /// </summary>
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
         /// <summary>
         /// Tag this action belongs to.
         /// </summary>
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_TAG { get; set; }
         /// <summary>
         /// Action for the tag
         /// </summary>
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_DETAIL { get; set; }
         /// <summary>
         /// Required key, capped at 45 characters.
@@ -42,7 +42,7 @@ namespace DeviceManagerDB
         /// <summary>
         /// Navigation to the owning tag through ID_TAG.
         /// </summary>
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public virtual DeviceTag DeviceTag { get; set; }
     }
 }

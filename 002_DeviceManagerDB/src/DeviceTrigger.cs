@@ -12,7 +12,7 @@ namespace DeviceManagerDB
         /// <summary>
         /// Ids here are uint in C#, unlike the long ids used by other tables.
         /// </summary>
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public uint ID { get; set; }
         /// <summary>
         /// No column type is given, so this maps to the provider's default for long, not uint like
@@ -27,7 +27,7 @@ namespace DeviceManagerDB
         /// <summary>
         /// Event that will be caught
         /// </summary>
-        [Column("event_type", TypeName = "uint")]
+        [Column("event_type", TypeName = "int unsigned")]
         public uint EventType { get; set; }
         /// <summary>
         /// Value for the event caught
@@ -37,12 +37,12 @@ namespace DeviceManagerDB
         /// <summary>
         /// Device that will trigger the event
         /// </summary>
-        [Column("id_device", TypeName = "uint")]
+        [Column("id_device", TypeName = "int unsigned")]
         public uint EventDevice { get; set; }
         /// <summary>
         /// Tags to be executed when the event gets triggered
         /// </summary>
-        [Column("id_tag_event", TypeName = "uint")]
+        [Column("id_tag_event", TypeName = "int unsigned")]
         public uint TagToExecute { get; set; }
         /// <summary>
         /// Owning instance, linked by ID_INSTANCE.

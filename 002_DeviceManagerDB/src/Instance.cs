@@ -14,7 +14,7 @@ namespace DeviceManagerDB
         /// <summary>
         /// Stored as an unsigned int, so values above uint range cannot be saved.
         /// </summary>
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
         [Required, StringLength(45)]
         public string NAME { get; set; }

@@ -9,9 +9,9 @@ namespace DeviceManagerDB
     [Table("m_instance_settings")]
     public class InstanceSetting
     {
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_INSTANCE { get; set; }
         /// <summary>
         /// Key is capped at 45 characters and must be present.
@@ -23,7 +23,7 @@ namespace DeviceManagerDB
         /// <summary>
         /// Navigation to the owning instance through ID_INSTANCE.
         /// </summary>
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public virtual Instance Instance { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace DeviceManagerDB
     public class TableLastUpdate
     {
 
-        [Column("ID", TypeName = "uint")]
+        [Column("ID", TypeName = "int unsigned")]
         public uint Id { get; set; }
         [Column("TABLE_NAME")]
         [StringLength(100)]
