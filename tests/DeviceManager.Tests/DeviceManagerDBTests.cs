@@ -84,14 +84,15 @@ namespace DeviceManager.Tests
         [Fact]
         public void DeviceSettings_AreStoredAsTextAndReadBackTyped()
         {
-            Assert.Equal(("volume", "loud", 7L), Util.CreateDeviceSettings<string>("volume", "loud", 7) is var s ? (s.KEY1, s.VALUESTRING, s.ID_DEVICE) : default);
+            var text = Util.CreateDeviceSettings<string>("volume", "loud", 7);
+            Assert.Equal(("volume", "loud", 7L), (text.KEY1, text.VALUESTRING, text.ID_DEVICE));
             Assert.Equal("42", Util.CreateDeviceSettings<long>("level", 42, 7).VALUESTRING);
             Assert.Equal("1.5", Util.CreateDeviceSettings<float>("gain", 1.5f, 7).VALUESTRING);
             Assert.Null(Util.CreateDeviceSettings<long>("level", null, 7).VALUESTRING);
             Assert.Null(Util.CreateDeviceSettings<int>("level", 42, 7).VALUESTRING);
 
             var settings = new List<DeviceSetting> {
-                Util.CreateDeviceSettings<string>("volume", "loud", 7),
+                text,
                 Util.CreateDeviceSettings<long>("level", 42, 7),
                 Util.CreateDeviceSettings<float>("gain", 1.5f, 7) };
             Assert.Equal("loud", Util.GetDeviceSettingsKeyValue<string>("volume", settings));
