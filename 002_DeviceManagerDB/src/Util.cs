@@ -104,8 +104,8 @@ namespace DeviceManagerDB
 		public static long GetInstanceId(string instanceName, DeviceManagerContext db)
 		{
 
-			// The comparer call cannot be translated to SQL, so matching is case-insensitive but
-			// runs on the client.
+			// EF Core translates the comparer call to NAME = @name, so the column's collation
+			// (case-insensitive by default) decides the match.
 			var instance = db.Instances.FirstOrDefault(b => StringComparer.OrdinalIgnoreCase.Compare(b.NAME, instanceName) == 0);
 
 			if (instance == null)
@@ -124,8 +124,8 @@ namespace DeviceManagerDB
 		}
 
 		/// <summary>
-		/// Runs synchronously despite its name; every failure in either step is swallowed, so
-		/// callers get no error.
+		/// Runs synchronously despite its name; a failure of EnsureCreated is swallowed, one of the
+		/// setup script is thrown to the caller.
 		/// </summary>
 		public static void CheckAndCreateDBAsync(DbContext db)
 		{
@@ -210,8 +210,10 @@ namespace DeviceManagerDB
 				// allow multiple statements.
 				db.Database.ExecuteSqlRaw(builder.ToString());
 			}
-			catch (Exception)
-			{ }
+			catch (Exception ex)
+			{
+				throw new InvalidOperationException("The database setup script failed.", ex);
+			}
 		}
 	}
 }
