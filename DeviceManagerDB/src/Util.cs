@@ -16,10 +16,6 @@ namespace DeviceManagerDB
 		public static DeviceSetting CreateDeviceSettings<T>(string key, object value, long idDevice)
 		{
 
-			long LValue = default;
-
-			decimal DValue = default;
-
 			var m = new DeviceSetting();
 
 			m.ID_DEVICE = idDevice;
@@ -33,12 +29,12 @@ namespace DeviceManagerDB
 					m.VALUESTRING = (string)value;
 
 				if (typeof(T) == typeof(long))
-					m.VALUESTRING = (LValue = Convert.ToInt64(value)).ToString();
+					m.VALUESTRING = Convert.ToInt64(value).ToString();
 
 				// A float goes through decimal first, so 1.5f is stored as "1.5"; the value must
 				// be boxed as float or the cast throws.
 				if (typeof(T) == typeof(float))
-					m.VALUESTRING = (DValue = Convert.ToDecimal(((float)value))).ToString();
+					m.VALUESTRING = Convert.ToDecimal((float)value).ToString();
 			}
 			return m;
 
@@ -81,7 +77,7 @@ namespace DeviceManagerDB
 			return r;
 		}
 		/// <summary>
-		/// Same rules as GetDeviceTagDetailKeyValue's twin for settings: only string, long? and
+		/// Same rules as its twin for settings, GetDeviceSettingsKeyValue: only string, long? and
 		/// float are handled.
 		/// </summary>
 		public static T GetDeviceTagDetailKeyValue<T>(string key, IGrouping<long, DeviceTagDetail> dev)
